@@ -47,6 +47,11 @@ namespace zenroLia
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            if (args.Length == 0)
+            {
+                Application.Run(new MainForm());
+                return;
+            }
 
             PortInfo[] Ports = new PortInfo[4];
 

@@ -45,6 +45,28 @@ namespace zenroLia.Tests
         }
 
         [Fact]
+        public void NoArgumentsRunsTheMainWindow()
+        {
+            WriteRegisters("12 E4");
+            Form opened = null;
+            EventHandler close = (sender, e) =>
+            {
+                opened = Application.OpenForms.Cast<Form>().FirstOrDefault();
+                opened?.Close();
+            };
+            Application.Idle += close;
+            try
+            {
+                Run();
+            }
+            finally
+            {
+                Application.Idle -= close;
+            }
+            Assert.IsType<MainForm>(opened);
+        }
+
+        [Fact]
         public void TempWritesTheTemperatureOrNA()
         {
             WriteRegisters("2C 46");
