@@ -169,6 +169,9 @@ namespace zenroLia {
 		
 		private void setPoeMode(int index){
 			byte poeMode = readPoeMode();
+			// A failed read leaves the mode register as it is: 0 in its place would turn the other
+			// three ports Off.
+			int ret_code = MCP2221.M_Mcp2221_GetLastError();
 
 			byte[] setPoeMode = new byte[2];
 			setPoeMode[0] = TPS238X_OPERATING_MODE_COMMAND;
@@ -177,9 +180,11 @@ namespace zenroLia {
 			// adding the new index cannot carry into a neighbouring field.
 			setPoeMode[1] = (byte)((poeMode & ~(0x03 << index * 2)) + (comboBoxModePort[index].SelectedIndex << index * 2));
 			
-			MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, setPoeMode);
-			
-			int ret_code = MCP2221.M_Mcp2221_GetLastError();
+			if(ret_code == MCP2221.M_E_NO_ERR){
+				MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, setPoeMode);
+				
+				ret_code = MCP2221.M_Mcp2221_GetLastError();
+			}
 			if(ret_code != MCP2221.M_E_NO_ERR){
 				listBoxLog.Items.Insert(0, "Set Operating Mode Failed");
 			}
@@ -238,8 +243,10 @@ namespace zenroLia {
 				}
 				
 				// The current limit register is read first, because two ports share one register
-				// and the other port's field must be written back unchanged.
+				// and the other port's field must be written back unchanged. If that read fails,
+				// the register is not written.
 				byte poeICUT = readICUT(index);
+				ret_code = MCP2221.M_Mcp2221_GetLastError();
 				if(index < 2){
 					poeCtrl[0] = TPS238X_ICUT12_COMMAND;
 					// Ports 0 and 2 use the low nibble and ports 1 and 3 the high nibble, with a
@@ -251,9 +258,11 @@ namespace zenroLia {
 					poeCtrl[1] = (byte)((poeICUT & ~(0x07 << (index - 2) * 4)) + (data << (index - 2) * 4));
 				}
 				
-				MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, poeCtrl);
-				
-				ret_code = MCP2221.M_Mcp2221_GetLastError();
+				if(ret_code == MCP2221.M_E_NO_ERR){
+					MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, poeCtrl);
+					
+					ret_code = MCP2221.M_Mcp2221_GetLastError();
+				}
 				if(ret_code != MCP2221.M_E_NO_ERR){
 					listBoxLog.Items.Insert(0, "Set Wattage Failed");
 				}

@@ -259,14 +259,20 @@ namespace zenroLia
 
             // The mode is read before writing so that only this port's two bits change.
             Byte poeMode = readPoeMode(device);
+            // A failed read leaves the mode register as it is: 0 in its place would turn the
+            // other three ports Off.
+            int status = MCP2221.M_Mcp2221_GetLastError();
             Byte[] writeVal = { 0x00, 0x00 };
             writeVal[0] = TPS238X_OPERATING_MODE_COMMAND;
             // Each port owns two bits of the operating mode register. Those bits are cleared and
             // then set to 01 while the other ports are kept. For example, index 2 clears mask 0x30
             // and adds 0x10.
             writeVal[1] = (byte)((poeMode & ~(0x3 << index * 2)) + (0x1 << index * 2));
-            MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (Byte)1, writeVal);
-            int status = MCP2221.M_Mcp2221_GetLastError();
+            if (status == 0)
+            {
+                MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (Byte)1, writeVal);
+                status = MCP2221.M_Mcp2221_GetLastError();
+            }
             if (status != 0) Console.WriteLine("Set Operating Mode Failed");
 
 
@@ -283,8 +289,9 @@ namespace zenroLia
 
             Byte wattage = 0x2;  //0x2 -> 15.4 W
             // The current register is read first so that the other port's ICUT field is written
-            // back unchanged.
+            // back unchanged. If that read fails, the register is not written.
             Byte icutValue = readICUT(device, index);
+            status = MCP2221.M_Mcp2221_GetLastError();
             if (index < 2)
             {
                 writeVal[0] = TPS238X_ICUT12_COMMAND; //ICUT12
@@ -299,8 +306,11 @@ namespace zenroLia
                 // first.
                 writeVal[1] = (Byte)((icutValue & ~(0x7 << (index - 2) * 4)) + (wattage << (index - 2) * 4));
            }
-            MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (Byte)1, writeVal);
-            status = MCP2221.M_Mcp2221_GetLastError();
+            if (status == 0)
+            {
+                MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (Byte)1, writeVal);
+                status = MCP2221.M_Mcp2221_GetLastError();
+            }
             if (status != 0) Console.WriteLine("Set Wattage Failed");
         }
     }
