@@ -88,12 +88,12 @@ namespace zenroLia {
 				
 				// A failed device search or open is only logged. Construction continues, and every
 				// later transfer uses whatever handle was returned.
-				ret_code = MCP2221.M_Mcp2221_GetConnectedDevices((ushort)0x04d8, (ushort)0x00dd, ref numOfDevice);
+				ret_code = MCP2221.M_Mcp2221_GetConnectedDevices(0x04d8, 0x00dd, ref numOfDevice);
 				if(ret_code != 0){
 					listBoxLog.Items.Insert(0, "Not Connected Devices");
 				}
 				
-				device = MCP2221.M_Mcp2221_OpenByIndex((ushort)0x04d8, (ushort)0x00dd, (uint)0);
+				device = MCP2221.M_Mcp2221_OpenByIndex(0x04d8, 0x00dd, 0);
 				
 				ret_code = MCP2221.M_Mcp2221_GetLastError();
 				if(ret_code != MCP2221.M_E_NO_ERR){
@@ -142,8 +142,8 @@ namespace zenroLia {
 			byte[] data = new byte[1];
 			
 			// The register index is written first, then one byte is read back from that register.
-			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (byte)1, poeMode);
-			MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, (byte)1, data);
+			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMode);
+			MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, 1, data);
 			System.Threading.Thread.Sleep(10);
 
 			return data[0];
@@ -160,8 +160,8 @@ namespace zenroLia {
 			
 			byte[] data = new byte[1];
 			
-			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (byte)1, poeICUT);
-			MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, (byte)1, data);
+			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeICUT);
+			MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, 1, data);
 			System.Threading.Thread.Sleep(10);
 
 			return data[0];
@@ -181,7 +181,7 @@ namespace zenroLia {
 			setPoeMode[1] = (byte)((poeMode & ~(0x03 << index * 2)) + (comboBoxModePort[index].SelectedIndex << index * 2));
 			
 			if(ret_code == MCP2221.M_E_NO_ERR){
-				MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, setPoeMode);
+				MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, setPoeMode);
 				
 				ret_code = MCP2221.M_Mcp2221_GetLastError();
 			}
@@ -194,7 +194,7 @@ namespace zenroLia {
 			// Set.
 			setPoeMode[1] = 0xFF;
 			
-			MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, setPoeMode);
+			MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, setPoeMode);
 			
 			ret_code = MCP2221.M_Mcp2221_GetLastError();
 			if(ret_code != MCP2221.M_E_NO_ERR){
@@ -213,7 +213,7 @@ namespace zenroLia {
 					poeCtrl[1] = (byte)(0x10 << index);
 				}
 				
-				MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, poeCtrl);
+				MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, poeCtrl);
 				
 				ret_code = MCP2221.M_Mcp2221_GetLastError();
 				if(ret_code != MCP2221.M_E_NO_ERR){
@@ -259,7 +259,7 @@ namespace zenroLia {
 				}
 				
 				if(ret_code == MCP2221.M_E_NO_ERR){
-					MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (byte)1, poeCtrl);
+					MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, poeCtrl);
 					
 					ret_code = MCP2221.M_Mcp2221_GetLastError();
 				}
@@ -325,8 +325,8 @@ namespace zenroLia {
 			byte[] poeMeasurement = new byte[] {TPS238X_TEMPERATURE_COMMAND};
 			byte[] valueData = new byte[2];
 
-			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (byte)1, poeMeasurement);
-			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, (byte)1, valueData);
+			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
+			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, 1, valueData);
 			if(ret_code == 0){
 				// Only the first byte is read. A raw 100 displays as (100 - 20) * 0.7 = 56.
 				textBoxAdapterTemp1.Text = (((valueData[0] - 20) * 0.7)).ToString();
@@ -335,8 +335,8 @@ namespace zenroLia {
 			}
 			
 			poeMeasurement[0] = TPS238X_INPUT_VOLTAGE_COMMAND;
-			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (byte)1, poeMeasurement);
-			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, (byte)1, valueData);
+			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
+			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, valueData);
 			if(ret_code == 0){
 				// The reading is 14 bits, low byte first, with the top two bits of the high byte
 				// masked off. Bytes 0x10, 0x37 give 14096 * 3.662 mV = 51.620 V.
@@ -354,8 +354,8 @@ namespace zenroLia {
 			
 			byte[] valueData = new byte[2];
 			
-			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (byte)1, poeMeasurement);
-			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, (byte)1, valueData);
+			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
+			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, valueData);
 			if(ret_code == 0){
 				// Same 14-bit layout as the voltage, scaled to mA: raw 1000 gives 62.26 mA.
 				return (((((valueData[1] & 0x3F) << 8) | valueData[0]) * 62.26 * 0.001));
@@ -374,8 +374,8 @@ namespace zenroLia {
 			
 			byte[] valueData = new byte[2];
 			
-			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (byte)1, poeMeasurement);
-			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, (byte)1, valueData);
+			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
+			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, valueData);
 			if(ret_code == 0){
 				return (((((valueData[1] & 0x3F) << 8) | valueData[0]) * 3.662 * 0.001));
 			}else{

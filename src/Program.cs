@@ -64,7 +64,7 @@ namespace zenroLia
             if (status != 0) Console.WriteLine("Not Connected Devices");
 
             // This opens the first matching device. The program carries on even if opening fails.
-            device = MCP2221.M_Mcp2221_OpenByIndex(0x04D8, 0x00DD, (UInt32)0);
+            device = MCP2221.M_Mcp2221_OpenByIndex(0x04D8, 0x00DD, 0);
             status = MCP2221.M_Mcp2221_GetLastError();
             if (status != MCP2221.M_E_NO_ERR) Console.WriteLine("Device Open Failed");
 
@@ -154,12 +154,12 @@ namespace zenroLia
         public byte readPoeMode(IntPtr device)
         {
 
-            Byte[] cmdReg = { (Byte)TPS238X_OPERATING_MODE_COMMAND };
+            Byte[] cmdReg = { TPS238X_OPERATING_MODE_COMMAND };
             Byte[] readValue = { 0x00 };
             // The register number is written first to select it, and the following read returns
             // that register.
-            MCP2221.M_Mcp2221_I2cWrite(device, 1, (Byte)TPS238X_ADDRESS, (Byte)1, cmdReg);
-            MCP2221.M_Mcp2221_I2cRead(device, 1, (Byte)TPS238X_ADDRESS, (Byte)1, readValue);     //device, read size, i2c address, length,msg
+            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, cmdReg);
+            MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, 1, readValue);     //device, read size, i2c address, length,msg
 
             Thread.Sleep(10);
 
@@ -171,8 +171,8 @@ namespace zenroLia
 
             Byte[] cmdReg = { i2cCmd };
             Byte[] readValue = { 0x00, 0x00 };
-            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (Byte)1, cmdReg);
-            int status = MCP2221.M_Mcp2221_I2cRead(device, (UInt32)2, TPS238X_ADDRESS, (Byte)1, readValue);
+            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, cmdReg);
+            int status = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, readValue);
             if (status == MCP2221.M_E_NO_ERR)
             {
                 // The low byte and the low six bits of the high byte form a 14-bit count, scaled
@@ -192,8 +192,8 @@ namespace zenroLia
             String temp = "";
             Byte[] cmdReg = { TPS238X_TEMPERATURE_COMMAND };
             Byte[] readValue = { 0x00, 0x00 };
-            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (Byte)1, cmdReg);
-            int status = MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, (Byte)1, readValue);
+            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, cmdReg);
+            int status = MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, 1, readValue);
 
             if (status == MCP2221.M_E_NO_ERR)
             {
@@ -214,8 +214,8 @@ namespace zenroLia
 
             Byte[] cmdReg = { i2cCmd };
             Byte[] readValue = { 0x00, 0x00 };
-            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, (Byte)1, cmdReg);
-            int status = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, (Byte)1, readValue);
+            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, cmdReg);
+            int status = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, readValue);
 
             if (status == MCP2221.M_E_NO_ERR)
             {
@@ -241,8 +241,8 @@ namespace zenroLia
                 cmdReg[0] = TPS238X_ICUT34_COMMAND;
           
             Byte[] readValue = { 0x00 }; 
-            MCP2221.M_Mcp2221_I2cWrite(device, 1, (Byte)TPS238X_ADDRESS, (Byte)1, cmdReg);
-            MCP2221.M_Mcp2221_I2cRead(device, 1, (Byte)TPS238X_ADDRESS, (Byte)1, readValue);     //device, read size, i2c address, length,msg
+            MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, cmdReg);
+            MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, 1, readValue);     //device, read size, i2c address, length,msg
 
             Thread.Sleep(10);
 
@@ -270,7 +270,7 @@ namespace zenroLia
             writeVal[1] = (byte)((poeMode & ~(0x3 << index * 2)) + (0x1 << index * 2));
             if (status == 0)
             {
-                MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (Byte)1, writeVal);
+                MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, writeVal);
                 status = MCP2221.M_Mcp2221_GetLastError();
             }
             if (status != 0) Console.WriteLine("Set Operating Mode Failed");
@@ -283,7 +283,7 @@ namespace zenroLia
                 writeVal[1] = (Byte)(1 << index);
             else
                 writeVal[1] = (Byte)(0x10 << index);   //poe control port
-            MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (Byte)1, writeVal);
+            MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, writeVal);
             status = MCP2221.M_Mcp2221_GetLastError();
             if (status != 0)  Console.WriteLine("Set Power Crtl Failed");
 
@@ -308,7 +308,7 @@ namespace zenroLia
            }
             if (status == 0)
             {
-                MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, (Byte)1, writeVal);
+                MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, writeVal);
                 status = MCP2221.M_Mcp2221_GetLastError();
             }
             if (status != 0) Console.WriteLine("Set Wattage Failed");
