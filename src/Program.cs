@@ -43,7 +43,6 @@ namespace zenroLia
         static void Main(string[] args)
         {
             IntPtr device;
-            double value = 0.0;
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -52,8 +51,6 @@ namespace zenroLia
                 Application.Run(new MainForm());
                 return;
             }
-
-            PortInfo[] Ports = new PortInfo[4];
 
             UInt32 numConnected = 0x0000;
 
