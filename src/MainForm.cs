@@ -89,7 +89,7 @@ namespace zenroLia {
 				// A failed device search or open is only logged. Construction continues, and every
 				// later transfer uses whatever handle was returned.
 				ret_code = MCP2221.M_Mcp2221_GetConnectedDevices(0x04d8, 0x00dd, ref numOfDevice);
-				if(ret_code != 0){
+				if(ret_code != MCP2221.M_E_NO_ERR){
 					listBoxLog.Items.Insert(0, "Not Connected Devices");
 				}
 				
@@ -327,7 +327,7 @@ namespace zenroLia {
 
 			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
 			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 1, TPS238X_ADDRESS, 1, valueData);
-			if(ret_code == 0){
+			if(ret_code == MCP2221.M_E_NO_ERR){
 				// Only the first byte is read. A raw 100 displays as (100 - 20) * 0.7 = 56.
 				textBoxAdapterTemp1.Text = (((valueData[0] - 20) * 0.7)).ToString();
 			}else{
@@ -337,7 +337,7 @@ namespace zenroLia {
 			poeMeasurement[0] = TPS238X_INPUT_VOLTAGE_COMMAND;
 			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
 			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, valueData);
-			if(ret_code == 0){
+			if(ret_code == MCP2221.M_E_NO_ERR){
 				// The reading is 14 bits, low byte first, with the top two bits of the high byte
 				// masked off. Bytes 0x10, 0x37 give 14096 * 3.662 mV = 51.620 V.
 				textBoxAdapterInVol1.Text = (((((valueData[1] & 0x3F) << 8) | valueData[0]) * 3.662 * 0.001)).ToString("0.000");
@@ -356,7 +356,7 @@ namespace zenroLia {
 			
 			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
 			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, valueData);
-			if(ret_code == 0){
+			if(ret_code == MCP2221.M_E_NO_ERR){
 				// Same 14-bit layout as the voltage, scaled to mA: raw 1000 gives 62.26 mA.
 				return (((((valueData[1] & 0x3F) << 8) | valueData[0]) * 62.26 * 0.001));
 			}else{
@@ -376,7 +376,7 @@ namespace zenroLia {
 			
 			MCP2221.M_Mcp2221_I2cWrite(device, 1, TPS238X_ADDRESS, 1, poeMeasurement);
 			ret_code = MCP2221.M_Mcp2221_I2cRead(device, 2, TPS238X_ADDRESS, 1, valueData);
-			if(ret_code == 0){
+			if(ret_code == MCP2221.M_E_NO_ERR){
 				return (((((valueData[1] & 0x3F) << 8) | valueData[0]) * 3.662 * 0.001));
 			}else{
 				return -1;

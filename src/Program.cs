@@ -58,7 +58,7 @@ namespace zenroLia
             //  Get the connected devices
             int status = MCP2221.M_Mcp2221_GetConnectedDevices(0x04D8, 0x00DD, ref numConnected);
             // A failed count is only reported, and the program does not stop.
-            if (status != 0) Console.WriteLine("Not Connected Devices");
+            if (status != MCP2221.M_E_NO_ERR) Console.WriteLine("Not Connected Devices");
 
             // This opens the first matching device. The program carries on even if opening fails.
             device = MCP2221.M_Mcp2221_OpenByIndex(0x04D8, 0x00DD, 0);
@@ -265,12 +265,12 @@ namespace zenroLia
             // then set to 01 while the other ports are kept. For example, index 2 clears mask 0x30
             // and adds 0x10.
             writeVal[1] = (byte)((poeMode & ~(0x3 << index * 2)) + (0x1 << index * 2));
-            if (status == 0)
+            if (status == MCP2221.M_E_NO_ERR)
             {
                 MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, writeVal);
                 status = MCP2221.M_Mcp2221_GetLastError();
             }
-            if (status != 0) Console.WriteLine("Set Operating Mode Failed");
+            if (status != MCP2221.M_E_NO_ERR) Console.WriteLine("Set Operating Mode Failed");
 
 
             writeVal[0] = TPS238X_POWER_ENABLE_COMMAND;
@@ -282,7 +282,7 @@ namespace zenroLia
                 writeVal[1] = (Byte)(0x10 << index);   //poe control port
             MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, writeVal);
             status = MCP2221.M_Mcp2221_GetLastError();
-            if (status != 0)  Console.WriteLine("Set Power Crtl Failed");
+            if (status != MCP2221.M_E_NO_ERR)  Console.WriteLine("Set Power Crtl Failed");
 
             Byte wattage = 0x2;  //0x2 -> 15.4 W
             // The current register is read first so that the other port's ICUT field is written
@@ -303,12 +303,12 @@ namespace zenroLia
                 // first.
                 writeVal[1] = (Byte)((icutValue & ~(0x7 << (index - 2) * 4)) + (wattage << (index - 2) * 4));
            }
-            if (status == 0)
+            if (status == MCP2221.M_E_NO_ERR)
             {
                 MCP2221.M_Mcp2221_I2cWrite(device, 2, TPS238X_ADDRESS, 1, writeVal);
                 status = MCP2221.M_Mcp2221_GetLastError();
             }
-            if (status != 0) Console.WriteLine("Set Wattage Failed");
+            if (status != MCP2221.M_E_NO_ERR) Console.WriteLine("Set Wattage Failed");
         }
     }
 }
