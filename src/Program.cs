@@ -34,11 +34,6 @@ namespace zenroLia
         public const int TPS238X_PORT_4_CURRENT_COMMAND = 0x3C;
         public const int TPS238X_PORT_4_VOLTAGE_COMMAND = 0x3E;
 
-        public struct PortInfo {
-            public double voltage;
-            public double current;
-        };
-
         [STAThread]
         static void Main(string[] args)
         {
